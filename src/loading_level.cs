@@ -35,6 +35,7 @@ public class loading_level : MonoBehaviour
 		}
 		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(AsOp, null))
 		{
+			FreeStart();
 			// Width scales from 0 to the full screen as progress goes from 0 to 100.
 			GUI.DrawTexture(new Rect(0, Screen.height - 10, loading_progress / 100 * Screen.width, 20), texture_loading);
 		}

@@ -1,4 +1,4 @@
-// Plays Unity's part for loading_level: Start() once, then OnGUI() each frame until the level shows.
+// Plays Unity's part: Start() once, then OnGUI() each frame until the level shows.
 using UnityEngine;
 
 var screen = new loading_level { level_Name = args[0] };

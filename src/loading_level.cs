@@ -31,7 +31,7 @@ public class loading_level : MonoBehaviour
 		{
 			// Grows 25 units per second, so the bar reaches 100 after about four seconds.
 			loading_progress += Time.deltaTime * 25;
-			Round_load = Mathf.RoundToInt(loading_progress);
+			Round_load = Mathf.RoundToInt(Math.Min(loading_progress, 100));
 		}
 		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(AsOp, null))
 		{

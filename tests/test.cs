@@ -1,9 +1,10 @@
 #:project ../loading_level.csproj
 using UnityEngine;
 
-// The level is held while it loads and the bar fills; it shows once loaded.
+// At 20 fps the bar ends past 100; the level is held until it loads.
 var screen = new loading_level();
 screen.Start();
+Time.deltaTime = 0.05f;
 Application.loading.progress = 0.5f;
 for (int frame = 0; frame < 300; frame++)
 {

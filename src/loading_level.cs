@@ -8,7 +8,7 @@ public class loading_level : MonoBehaviour
 	public Texture texture_loading;
 	private AsyncOperation AsOp;
 	private float loading_progress;
-	private object Round_load;
+	private int Round_load;
 	public virtual void Start()
 	{
 		AsOp = Application.LoadLevelAsync(level_Name);
@@ -19,7 +19,7 @@ public class loading_level : MonoBehaviour
 	
 	public virtual void FreeStart()
 	{
-		if (AsOp.progress == 0.9f && Boo.Lang.Runtime.RuntimeServices.EqualityOperator(Round_load, 100))
+		if (AsOp.progress == 0.9f && Round_load == 100)
 		{
 			AsOp.allowSceneActivation = true;
 		}
@@ -33,7 +33,7 @@ public class loading_level : MonoBehaviour
 			loading_progress += Time.deltaTime * 25;
 			Round_load = Mathf.RoundToInt(Math.Min(loading_progress, 100));
 		}
-		if (!Boo.Lang.Runtime.RuntimeServices.EqualityOperator(AsOp, null))
+		if (AsOp != null)
 		{
 			FreeStart();
 			// Width scales from 0 to the full screen as progress goes from 0 to 100.

@@ -1,4 +1,4 @@
-// Stands in for the Unity engine and its Boo runtime.
+// Stands in for the Unity engine.
 namespace UnityEngine
 {
 	public class MonoBehaviour { }
@@ -14,9 +14,4 @@ namespace UnityEngine
 	public static class Screen { public static int width = 800, height = 600; }
 	public static class Mathf { public static int RoundToInt(float f) { return (int)System.Math.Round(f); } }
 	public static class GUI { public static float width; public static void DrawTexture(Rect r, Texture t) { width = r.width; } }
-}
-
-namespace Boo.Lang.Runtime
-{
-	public static class RuntimeServices { public static bool EqualityOperator(object a, object b) { return Equals(a, b); } }
 }
